@@ -1,0 +1,171 @@
+using UnityEngine;
+
+using UnityEngine.Advertisements;
+
+/// <summary>
+/// A two-page topic. Finishing it records nothing in PlayerPrefs.
+/// </summary>
+public class FourtyTwo : MonoBehaviour {
+
+
+    public GameObject[] pages;
+    public GameObject menuPage;
+
+    public GameObject thisPage;
+    public GameObject loadingbg;
+
+    int i = 0;
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+
+    public void rassiksathStart()
+    {
+
+        i = 0;
+        pages[0].SetActive(true);
+        thisPage.SetActive(true);
+        menuPage.SetActive(false);
+
+
+    }
+    public void nextbutton()
+    {
+        if (i < 2 && i >= 0)
+        {
+            pages[i].SetActive(false);
+        }
+
+        i++;
+
+        if (i < 2 && i >= 0)
+        {
+            pages[i].SetActive(true);
+        }
+
+        if (i == 0)
+        {
+            pages[0].SetActive(true);
+        }
+
+        
+        
+        
+        // i is 2 only on the finishing press, so the ad plays as the topic closes.
+        if (  i % 2 == 0)
+        {
+            
+            loadingbg.BroadcastMessage("loadingsceneStart", SendMessageOptions.DontRequireReceiver);
+            Advertisement.Show();
+            
+           
+        }
+
+        
+        
+        
+        
+        
+        
+        
+        if ( i == 2)
+        {
+            thisPage.SetActive(false);
+            menuPage.SetActive(true);
+            pages[0].SetActive(true);
+            i = 0;
+            
+        }
+        
+    }
+
+
+   /// <summary>
+   /// Every back press broadcasts the loading screen and shows an ad, including the one that
+   /// returns to the menu.
+   /// </summary>
+   public void backbutton()
+    {
+        if (i < 2 && i >= 0)
+        {
+            pages[i].SetActive(false);
+        }
+        i--;
+
+        if (i < 2 && i >= 0)
+        {
+            pages[i].SetActive(true);
+        }
+        
+        
+        
+        
+        
+        
+            
+            loadingbg.BroadcastMessage("loadingsceneStart", SendMessageOptions.DontRequireReceiver);
+            Advertisement.Show();
+            
+           
+        
+
+
+
+       // -1 means the reader stepped back past page 0.
+       if (i < 0)
+        {
+            menuPage.SetActive(true);
+            thisPage.SetActive(false);
+            pages[0].SetActive(true);
+            i = 0;
+
+
+            
+        }
+
+
+     
+       
+    }
+
+
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+
+
+    public void share_button()
+    {
+        SocialNetworks.ShareURL("Sabzio Se Ilaj : Urdu", "https://play.google.com/store/apps/details?id=com.mirolio.sabzio.ilaj.urdu");
+
+    }
+
+    public void more_button()
+    {
+
+        Application.OpenURL("https://play.google.com/store/apps/developer?id=MiroLio");
+
+
+
+    }
+
+    public void like_button()
+    {
+        Application.OpenURL("https://play.google.com/store/apps/details?id=com.mirolio.sabzio.ilaj.urdu");
+    }
+
+    public void menu_button()
+    {
+        menuPage.SetActive(true);
+        thisPage.SetActive(false);
+        pages[0].SetActive(true);
+        i = 0;
+        loadingbg.BroadcastMessage("loadingsceneStart", SendMessageOptions.DontRequireReceiver);
+        Advertisement.Show();
+    }
+}
