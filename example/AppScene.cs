@@ -10,7 +10,7 @@ using UnityEngine;
 public class AppScene
 {
 	/// <summary>Every page count the chapters step through fits in this many pages.</summary>
-	public const int PagesPerChapter = 17;
+	const int PagesPerChapter = 17;
 
 	/// <summary>The scene's components, one of each class, by class name.</summary>
 	public readonly Dictionary<string, MonoBehaviour> Components = new Dictionary<string, MonoBehaviour>();

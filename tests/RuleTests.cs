@@ -12,10 +12,7 @@ public class RuleTests : SceneTest
 		var chapterList = scene.Get<mainmenufirst>().SecondPannel;
 		foreach (var (name, pageCount, savedKey) in Chapters)
 		{
-			var chapter = scene.Components[name];
-			var pages = Field<GameObject[]>(chapter, "pages");
-			var panel = Field<GameObject>(chapter, "thisPage");
-			Click(name + "." + StartMethod(chapter));
+			var (pages, panel) = Open(name);
 			for (int page = 0; page < pageCount; page++)
 			{
 				Assert.Equal(name + ": " + page, name + ": " + Shown(pages));
@@ -35,10 +32,7 @@ public class RuleTests : SceneTest
 		var chapterList = scene.Get<mainmenufirst>().SecondPannel;
 		foreach (var (name, _, _) in Chapters)
 		{
-			var chapter = scene.Components[name];
-			var pages = Field<GameObject[]>(chapter, "pages");
-			var panel = Field<GameObject>(chapter, "thisPage");
-			Click(name + "." + StartMethod(chapter));
+			var (pages, panel) = Open(name);
 			Click(name + ".nextbutton");
 			Click(name + ".backbutton");
 			Assert.Equal(name + ": 0", name + ": " + Shown(pages));
@@ -93,5 +87,11 @@ public class RuleTests : SceneTest
 		}
 	}
 
-	static string StartMethod(MonoBehaviour chapter) => chapter.GetType().GetMethods().Single(method => method.Name.EndsWith("Start")).Name;
+	/// <summary>Opens a chapter through its start method; its pages and its panel.</summary>
+	(GameObject[] pages, GameObject panel) Open(string name)
+	{
+		var chapter = scene.Components[name];
+		Click(name + "." + chapter.GetType().GetMethods().Single(method => method.Name.EndsWith("Start")).Name);
+		return ((GameObject[])chapter.GetType().GetField("pages").GetValue(chapter), (GameObject)chapter.GetType().GetField("thisPage").GetValue(chapter));
+	}
 }

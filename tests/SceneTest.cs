@@ -65,6 +65,4 @@ public abstract class SceneTest
 	/// <summary>The indices of the objects shown, comma-separated.</summary>
 	protected static string Shown(GameObject[] objects) =>
 		string.Join(",", Enumerable.Range(0, objects.Length).Where(i => objects[i].activeSelf));
-
-	protected static T Field<T>(MonoBehaviour component, string name) => (T)component.GetType().GetField(name).GetValue(component);
 }
