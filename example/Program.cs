@@ -38,19 +38,18 @@ while (!quit && (line = Console.ReadLine()) != null)
 void Frame()
 {
 	Engine.RunFrame();
-	var drawn = Engine.Drawn.Select(draw => draw.image).Distinct().ToList();
-	foreach (var texture in framesDrawn.Keys.Except(drawn).ToList())
+	var drawn = Engine.Drawn.DistinctBy(draw => draw.image).ToList();
+	foreach (var texture in framesDrawn.Keys.Except(drawn.Select(draw => draw.image)).ToList())
 	{
 		Console.WriteLine($"{At()} stopped drawing {texture.name} after {framesDrawn[texture]} frames");
 		framesDrawn.Remove(texture);
 	}
-	foreach (var (position, image) in Engine.Drawn)
+	foreach (var (position, image) in drawn)
 	{
 		if (!framesDrawn.ContainsKey(image))
 			Console.WriteLine($"{At()} drawing {image.name} at ({position.x}, {position.y}, {position.width}, {position.height})");
+		framesDrawn[image] = framesDrawn.GetValueOrDefault(image) + 1;
 	}
-	foreach (var texture in drawn)
-		framesDrawn[texture] = framesDrawn.GetValueOrDefault(texture) + 1;
 	Report();
 }
 
