@@ -130,6 +130,7 @@ public class Eighteen : MonoBehaviour {
 	public void menu_button() {
 		menuPage.SetActive(true);
 		thisPage.SetActive(false);
+		pages [i].SetActive (false);
 		pages [0].SetActive (true);
 		i = 0;
 		loadingbg.BroadcastMessage ("loadingsceneStart", SendMessageOptions.DontRequireReceiver);

@@ -120,6 +120,7 @@ public class Fifteen : MonoBehaviour {
 	public void menu_button() {
 		menuPage.SetActive(true);
 		thisPage.SetActive(false);
+		pages [i].SetActive (false);
 		pages [0].SetActive (true);
 		i = 0;
 		loadingbg.BroadcastMessage ("loadingsceneStart", SendMessageOptions.DontRequireReceiver);

@@ -146,6 +146,7 @@ public class Fifth : MonoBehaviour {
 	public void menu_button() {
 		menuPage.SetActive(true);
 		thisPage.SetActive(false);
+		pages [i].SetActive (false);
 		pages [0].SetActive (true);
 		i = 0;
 		loadingbg.BroadcastMessage ("loadingsceneStart", SendMessageOptions.DontRequireReceiver);

@@ -46,7 +46,8 @@ public class Second : MonoBehaviour {
 			i=0;
 			PlayerPrefs.SetInt("Third",5);
 		}
-		if(i!=0 && i%3==0)
+		// i is 0 here only when the chapter was just finished.
+		if(i==0)
 		{
 			Advertisement.Show();
 			loadingbg.BroadcastMessage ("loadingsceneStart",SendMessageOptions.DontRequireReceiver);
@@ -100,6 +101,7 @@ public class Second : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 		loadingbg.BroadcastMessage("loadingsceneStart",SendMessageOptions.DontRequireReceiver);

@@ -89,6 +89,7 @@ public class Seventeen : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 	}

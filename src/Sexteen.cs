@@ -85,6 +85,7 @@ public class Sexteen : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 	}

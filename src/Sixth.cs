@@ -61,7 +61,8 @@ public class Sixth : MonoBehaviour {
 			i=0;
 			PlayerPrefs.SetInt("seven",5);
 		}
-		if(i==2)
+		// i is 0 here only when the chapter was just finished.
+		if(i==0)
 		{
 			loadingbg.BroadcastMessage("loadingsceneStart",SendMessageOptions.DontRequireReceiver);
 			Advertisement.Show();
@@ -115,6 +116,7 @@ public class Sixth : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 		loadingbg.BroadcastMessage("loadingsceneStart",SendMessageOptions.DontRequireReceiver);

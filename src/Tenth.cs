@@ -113,6 +113,7 @@ public class Tenth : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 		loadingbg.BroadcastMessage("loadingsceneStart",SendMessageOptions.DontRequireReceiver);

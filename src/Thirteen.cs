@@ -87,6 +87,7 @@ public class Thirteen : MonoBehaviour {
 	{
 		menuPage.SetActive (true);
 		thisPage.SetActive (false);
+		pages[i].SetActive(false);
 		pages[0].SetActive(true);
 		i=0;
 		// Leaving through the menu button shows an ad; page turns and leaving by Back do not.

@@ -157,6 +157,7 @@ public class sakaatksath : MonoBehaviour {
     {
         menuPage.SetActive(true);
         thisPage.SetActive(false);
+        pages[i].SetActive(false);
         pages[0].SetActive(true);
         i = 0;
         loadingbg.BroadcastMessage("loadingsceneStart", SendMessageOptions.DontRequireReceiver);

@@ -85,9 +85,12 @@ public class JobTests : SceneTest
 		Assert.Equal(5, PlayerPrefs.GetInt("Second"));
 
 		Click("First.BallkSathStart");
+		Click("First.nextbutton");
 		Assert.Equal("Advertisement.Show()", Output("First.menu_button"));
 		Assert.True(chapter.menuPage.activeSelf);
 		Assert.False(chapter.thisPage.activeSelf);
+		Click("First.BallkSathStart");
+		Assert.Equal("0", Shown(chapter.pages));
 	}
 
 	[Fact]

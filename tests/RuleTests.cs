@@ -48,6 +48,21 @@ public class RuleTests : SceneTest
 	}
 
 	[Fact]
+	public void MenuButtonFromTheLastPageLeavesOnlyPageZeroForTheNextVisit()
+	{
+		var chapterList = scene.Get<mainmenufirst>().SecondPannel;
+		foreach (var (name, pageCount, _) in Chapters)
+		{
+			var (pages, panel) = Open(name);
+			for (int page = 1; page < pageCount; page++)
+				Click(name + ".nextbutton");
+			Click(name + ".menu_button");
+			Assert.True(!panel.activeSelf && chapterList.activeSelf, name);
+			Assert.Equal(name + ": 0", name + ": " + Shown(pages));
+		}
+	}
+
+	[Fact]
 	public void EachKeyAloneOpensItsLockAndEveryEarlierOne()
 	{
 		for (int level = 0; level < 41; level++)
