@@ -4,8 +4,7 @@ public class splashScreen : MonoBehaviour {
 
 	public Texture2D texBG;
 	void Start () {
-		// -1 is SleepTimeout.NeverSleep: the screen stays on while the app runs.
-		Screen.sleepTimeout=-1;
+		Screen.sleepTimeout=SleepTimeout.NeverSleep;
 	}
 	
 	void Update () {
