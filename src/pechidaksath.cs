@@ -49,8 +49,8 @@ public class pechidaksath : MonoBehaviour {
         
         
         
-        // Ads show on forward moves to pages 3 and 6, and on finishing (i == 7 is not a multiple
-        // of 3, so no ad then).
+        // Ads show on forward moves to pages 3 and 6; finishing (i == 7, not a multiple of 3)
+        // shows none.
         if (  i % 3 == 0)
         {
             
