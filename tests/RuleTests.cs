@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The rules the jobs rest on: paging every chapter, the lock keys and the rewarded flags.</summary>
+/// <summary>The rules the app rests on: paging every chapter, the lock keys and the rewarded flags.</summary>
 public class RuleTests : SceneTest
 {
 	[Fact]

@@ -3,8 +3,8 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-/// <summary>One test a job of ../shared/JOBS.md, started as the example host starts it.</summary>
-public class JobTests : SceneTest
+/// <summary>One test for each thing the app does, started as the example host starts it.</summary>
+public class AppTests : SceneTest
 {
 	[Fact]
 	public void SplashScreenKeepsTheScreenAwakeAndDrawsItsBackgroundEachFrame()
